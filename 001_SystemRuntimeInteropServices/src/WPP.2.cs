@@ -1,0 +1,193 @@
+    namespace WPP 
+    { 
+        using System.Runtime.InteropServices;
+        [ComImport]
+        [TypeLibType((short)(TypeLibTypeFlags.FDispatchable 
+            | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual
+            | TypeLibTypeFlags.FHidden))]
+        [Guid("000C0300-FFFF-0000-C000-000000000046")]
+        public interface _IKsoDispObj
+        {
+            [DispId(0x10000101)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            void zimp_DispObj_Reserved1();
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [DispId(0x10000102)]
+            void zimp_DispObj_Reserved2();
+            [DispId(0x10000103)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            void zimp_DispObj_Reserved3();
+            [DispId(0x10000104)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            void zimp_DispObj_Reserved4();
+            [DispId(0x10000105)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            void zimp_DispObj_Reserved5();
+        }
+
+        [ComImport]
+        [TypeLibType((short)((TypeLibTypeFlags.FDispatchable 
+            | TypeLibTypeFlags.FDual) | TypeLibTypeFlags.FNonExtensible))]
+        [Guid("4472046C-94BF-4940-926D-4F38FECF2A47")]
+        public interface _Master : _IKsoDispObj
+        {
+            [DispId(2031)]
+            void Select();
+            [DispId(2013)]
+            void Copy();
+            [DispId(2008)]
+            void Delete();
+            [DispId(2030)]
+            void MoveTo([In] int toPos);
+
+            #region _IKsoDispObj Methods
+            [DispId(0x10000101)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved1();
+            [DispId(0x10000102)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved2();
+            [DispId(0x10000103)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved3();
+            [DispId(0x10000104)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved4();
+            [DispId(0x10000105)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved5();
+            #endregion
+    }
+
+        [ComImport]
+        [Guid("4472049D-94BF-4940-926D-4F38FECF2A47")]
+        [TypeLibType((short)(TypeLibTypeFlags.FDispatchable 
+            | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual
+            | TypeLibTypeFlags.FHidden))]
+        public interface _Presentation : _IKsoDispObj
+        {
+            [DispId(2007)]
+            void ApplyTemplate(
+                [MarshalAs(UnmanagedType.BStr), In] string FileName);
+            [DispId(2029)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            DocumentWindow NewWindow();
+            [DispId(2034)]
+            void PrintOut(
+                [In] int From = -1, [In] int To = -1, 
+                [MarshalAs(UnmanagedType.BStr), In] string PrintToFile = "", 
+                [In] int Copies = 0, 
+                [In] KSO.KsoTriState Collate = (KSO.KsoTriState)(-1), 
+                [In] KSO.KsoTriState ManualDuplexPrint = 
+                    (KSO.KsoTriState)(0), 
+                [In] KSO.KsoTriState FlipPrint = 
+                    (KSO.KsoTriState)(0), 
+                [In] WpPaperTray PaperTray = 
+                    WpPaperTray.wpPrinterDefaultBin);
+            [DispId(2035)]
+            void Save();
+            [DispId(2036)]
+            void SaveAs(
+                [MarshalAs(UnmanagedType.BStr), In] string FileName,
+                [MarshalAs(UnmanagedType.Struct), In, Optional] 
+                    object Password,
+                [In] 
+                    WpSaveAsFileType FileFormat = 
+                        WpSaveAsFileType.wpSaveAsPresentation,
+                [In]
+                    KSO.KsoTriState EmbedTrueTypeFonts = 
+                        (KSO.KsoTriState)(-2));
+            [DispId(2039)]
+            void Close();
+            [DispId(2064)]
+            void Undo([In] int Times = 1);
+            [DispId(2065)]
+            void Redo([In] int Times = 1);
+            [DispId(2079)]
+            void SetPasswordEncryptionOptions(
+                [MarshalAs(UnmanagedType.BStr), In] 
+                    string PasswordEncryptionProvider, 
+                [MarshalAs(UnmanagedType.BStr), In] 
+                    string PasswordEncryptionAlgorithm, 
+                [In] 
+                    int PasswordEncryptionKeyLength, [In] 
+                    bool PasswordEncryptionFileProperties);
+            [DispId(2069)]
+            void SendForReview(
+                [In, Optional, DefaultParameterValue("")]
+                    [MarshalAs(UnmanagedType.BStr)] 
+                    string Recipients, 
+                [MarshalAs(UnmanagedType.BStr),
+                    In, Optional, DefaultParameterValue("")] 
+                    string Subject, 
+                [In, Optional, DefaultParameterValue(true)] 
+                    bool ShowMessage, 
+                [MarshalAs(UnmanagedType.Struct), In, Optional] 
+                    object IncludeAttachment);
+            [DispId(2087)]
+            void ExportPdf(
+                [MarshalAs(UnmanagedType.BStr), In] 
+                string PdfFilePath, 
+                [MarshalAs(UnmanagedType.BStr), In]
+                    string UserPassword = "", 
+                [MarshalAs(UnmanagedType.BStr), In] 
+                    string MasterPassword = "");
+
+            #region _IKsoDispObj Methods
+            [DispId(0x10000101)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved1();
+            [DispId(0x10000102)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved2();
+            [DispId(0x10000103)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved3();
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [DispId(0x10000104)]
+            new void zimp_DispObj_Reserved4();
+            [DispId(0x10000105)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved5();
+            #endregion
+        }
+
+        [ComImport]
+        [TypeLibType((short)((TypeLibTypeFlags.FDispatchable 
+            | TypeLibTypeFlags.FDual) | TypeLibTypeFlags.FNonExtensible))]
+        [Guid("4472046A-94BF-4940-926D-4F38FECF2A47")]
+        public interface _Slide : _IKsoDispObj
+        {
+            [DispId(2011)]
+            void Select();
+            [DispId(2012)]
+            void Cut();
+            [DispId(2013)]
+            void Copy();
+            [DispId(2016)]
+            void Delete();
+            [DispId(2030)]
+            void MoveTo([In] int toPos);
+            [DispId(2032)]
+            void ExportToEmf(
+                [MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+            #region _IKsoDispObj Methods
+            [DispId(0x10000101)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved1();
+            [DispId(0x10000102)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved2();
+            [DispId(0x10000103)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved3();
+            [DispId(0x10000104)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved4();
+            [DispId(0x10000105)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved5();
+            #endregion
+        }
+    }
