@@ -41,7 +41,7 @@ namespace WpsOfficeToSwf
             if (Common.ExistsWpsRegedit())
             {
 
-                if (xmlhelper.WebconfigExist())
+                if (xmlHelper.ExistWebConfig())
                 {
 
                     if (SqlHelper.DatabaseExist())
@@ -49,7 +49,7 @@ namespace WpsOfficeToSwf
                         StatusDataBase.Enabled = true;
                         GetDatabase();
                         StatusLabel1.Text = "数据库连接正常";
-                        StatusLabel3.Text = "准备就绪:" + xmlhelper.WebConfigFile;
+                        StatusLabel3.Text = "准备就绪:" + xmlHelper.WebConfigFile;
                         begindate = DateTime.Now;
                         StatusLabel7.Text = begindate.ToString();
                         button1.Enabled = true;
@@ -112,7 +112,7 @@ namespace WpsOfficeToSwf
          timerSwf.Enabled = false;
          dTPicker1.Enabled = true;
          StatusLabel1.Text = "数据库连接正常";
-         StatusLabel3.Text = "准备就绪" + xmlhelper.WebConfigFile;
+         StatusLabel3.Text = "准备就绪" + xmlHelper.WebConfigFile;
          button1.Text = "开始转换";
          button1.Tag = "1";
 
@@ -159,7 +159,7 @@ namespace WpsOfficeToSwf
             {
                 string TempUrl = Wurl.Replace("~/", "");
                 TempUrl = TempUrl.Replace("/", "\\");
-                return xmlhelper.LearnSitePath + TempUrl;
+                return xmlHelper.LearnSitePath + TempUrl;
             }
             else
             {

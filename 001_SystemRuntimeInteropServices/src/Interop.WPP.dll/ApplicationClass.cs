@@ -50,5 +50,14 @@ namespace WPP
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(2022)]
 		public virtual extern object Run([In] [MarshalAs(UnmanagedType.BStr)] string MacroName, [In] ref object[] safeArrayOfParams);
+
+		[DispId(2001)]
+		public virtual extern Presentations Presentations
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[DispId(2001)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 	}
 }

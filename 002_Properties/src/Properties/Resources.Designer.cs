@@ -1,4 +1,4 @@
-namespace FileZillaServer.Properties {
+namespace WpsOfficeToSwf.Properties {
     using System;
     
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -18,7 +18,7 @@ namespace FileZillaServer.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("FileZillaServer.Properties.Resources", typeof(Resources).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WpsOfficeToSwf.Properties.Resources", typeof(Resources).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -34,10 +34,17 @@ namespace FileZillaServer.Properties {
                 resourceCulture = value;
             }
         }
+        
+        internal static System.Drawing.Bitmap net {
+            get {
+                object obj = ResourceManager.GetObject("net", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
     }
 }
 
-namespace FileZillaServer
+namespace WpsOfficeToSwf
 {
     using System;
     using System.Xml;
@@ -45,7 +52,8 @@ namespace FileZillaServer
 
     class xmlHelper
     {
-        public static string WebConfigFile = AppDomain.CurrentDomain.BaseDirectory + "web.config";
+        public static string LearnSitePath = Directory.GetParent(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/')).FullName + Path.DirectorySeparatorChar;
+        public static string WebConfigFile = LearnSitePath + "web.config";
         /// <summary>
         /// 显示Xml
         /// </summary>
@@ -401,25 +409,7 @@ namespace FileZillaServer
     }
 }
 
-namespace FileZillaServer
-{
-    using System;
-    using System.Windows.Forms;
-
-    static class Program
-    {
-       
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
-        }
-    }
-}
-
-namespace FileZillaServer
+namespace WpsOfficeToSwf
 {
 
     using System;
@@ -453,10 +443,44 @@ namespace FileZillaServer
             Ds.Dispose();
             return count;
         }
+
+        /// <summary>
+        /// 返回该日期以来未转换的新作品
+        /// </summary>
+        /// <param name="startdate">开始日期</param>
+        /// <returns></returns>
+        public static DataTable ReturnNewWorks(DateTime startdate)
+        {
+            string sql = "select Wid,Wurl,Wlength,Wip,Wdate from Works where Wdate>='" + startdate.ToString("yyyy-MM-dd") + "' and Wflash=0 and Werror=0"
+                + " and (Wurl like '%.doc' or Wurl like '%.docx' or Wurl like '%.wps' or Wurl like '%.xls' or Wurl like '%.xlsx' or Wurl like '%.et'"
+                + " or Wurl like '%.ppt' or Wurl like '%.pptx' or Wurl like '%.wpp') order by Wid asc";
+            DataSet Ds = SqlHelper.Query(sql);
+            return Ds.Tables[0];
+        }
+
+        /// <summary>
+        /// 标记作品已转换
+        /// </summary>
+        /// <param name="Wid"></param>
+        public static void UpdateWflash(int Wid)
+        {
+            string sql = "update Works set Wflash=1 where Wid=" + Wid.ToString();
+            SqlHelper.ExecuteSql(sql);
+        }
+
+        /// <summary>
+        /// 标记作品转换失败
+        /// </summary>
+        /// <param name="Wid"></param>
+        public static void UpdateWerror(int Wid)
+        {
+            string sql = "update Works set Werror=1 where Wid=" + Wid.ToString();
+            SqlHelper.ExecuteSql(sql);
+        }
     }
 }
 
-namespace FileZillaServer
+namespace WpsOfficeToSwf
 {
     using System;
     using System.Text;
@@ -537,6 +561,22 @@ namespace FileZillaServer
                     FileZillaServerPath = file;
                     flag = true;
                 }
+            }
+            return flag;
+        }
+
+        /// <summary>
+        /// 检查是否安装wps2012个人版
+        /// </summary>
+        /// <returns>返回是否安装</returns>
+        public static bool ExistsWpsRegedit()
+        {
+            bool flag = false;
+            RegistryKey rk = Registry.CurrentUser;
+            RegistryKey sk1 = rk.OpenSubKey("SOFTWARE\\Kingsoft\\Office\\6.0\\common\\");
+            if (sk1 != null && sk1.GetValue("InstallRoot") != null)
+            {
+                flag = true;
             }
             return flag;
         }

@@ -153,7 +153,7 @@ namespace WPP
     }
 
     [TypeLibType((short) 0x10c0), Guid("914934C3-5A91-11CF-8700-00AA0060263B"), ComImport]
-    public interface Table : KSO.IKsoDispObj
+    public interface Table : _IKsoDispObj
     {
         [DispId(0x3e8)]
         object Application { [DispId(0x3e8), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }

@@ -117,7 +117,7 @@ namespace WPP
     [System.Reflection.DefaultMember("Name")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("000C0964-0000-0000-C000-000000000046")]
-    public interface RecentFile : KSO.IKsoDispObj
+    public interface RecentFile : _IKsoDispObj
     {
         [System.Runtime.InteropServices.DispId(1000)]
         object Application { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1000)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] get; }

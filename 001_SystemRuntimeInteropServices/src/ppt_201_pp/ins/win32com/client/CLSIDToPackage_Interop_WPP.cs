@@ -8,7 +8,7 @@ namespace WPP {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
     [System.Runtime.InteropServices.GuidAttribute("44720466-94BF-4940-926D-4F38FECF2A47")]
     [System.Runtime.InteropServices.ComImport()]
-    public interface PageSetup : KSO._IKsoDispObj {
+    public interface PageSetup : _IKsoDispObj {
         
         /// <summary>
         ///Returns a ＜see cref="T:KSO.Application" qualify="true"/＞ object that represents the
@@ -212,7 +212,7 @@ namespace WPP {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
     [System.Runtime.InteropServices.GuidAttribute("447204CC-94BF-4940-926D-4F38FECF2A47")]
     [System.Runtime.InteropServices.ComImport()]
-    public interface Pane : KSO._IKsoDispObj {
+    public interface Pane : _IKsoDispObj {
         
         /// <summary>
         ///Returns a ＜see cref="T:KSO.Application" qualify="true"/＞ object that represents the
@@ -413,7 +413,7 @@ namespace WPP {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
     [System.Runtime.InteropServices.GuidAttribute("91493496-5A91-11CF-8700-00AA0060263B")]
     [System.Runtime.InteropServices.ComImport()]
-    public interface ParagraphFormat : KSO._IKsoDispObj {
+    public interface ParagraphFormat : _IKsoDispObj {
         
         /// <summary>
         ///Returns a ＜see cref="T:KSO.Application" qualify="true"/＞ object that represents the
