@@ -197,8 +197,8 @@ namespace WpsOfficeToSwf
 
         private void button2_Click(object sender, EventArgs e)
         {
-            this.Hide();
             this.ShowInTaskbar = false;
+            this.Hide();
             this.notifyIcon1.Visible = true;
         }
 

@@ -1,0 +1,87 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Text;
+using System.Threading;
+using WpsOfficeToSwf;
+using Xunit;
+
+[Collection("site")]
+public class ConversionTests
+{
+    private readonly Site site;
+    private readonly string works;
+
+    public ConversionTests(Site site)
+    {
+        this.site = site;
+        site.Clear();
+        works = Path.Combine(site.Root, "Works");
+        Directory.CreateDirectory(works);
+    }
+
+    private static bool WaitFor(Func<bool> done, int seconds)
+    {
+        for (int i = 0; i < seconds * 2 && !done(); i++) Thread.Sleep(500);
+        return done();
+    }
+
+    [Fact]
+    public void SwftoolWritesTheSwfOfAPdfWithPdf2swf()
+    {
+        string pdfurl = Path.Combine(works, "slides.pdf"), swfurl = Path.Combine(works, "slides.swf");
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "sample.pdf"), pdfurl, true);
+
+        swftool.ConvertToSwf(pdfurl, swfurl, Site.Setting("ProgramDir") + "SWFTools\\pdf2swf.exe");
+
+        Assert.True(WaitFor(() => File.Exists(swfurl), 30));
+        Assert.StartsWith("FWS", Encoding.ASCII.GetString(File.ReadAllBytes(swfurl)));
+    }
+
+    [Fact]
+    public void ASecondWindowGetsNoMutexWhileTheFirstHoldsIt()
+    {
+        using (Form1 first = new Form1())
+        {
+            Assert.NotNull(first.mymutex);
+            Form1 second = null;
+            Thread other = new Thread(() => second = new Form1());
+            other.Start();
+            other.Join();
+            Assert.Null(second.mymutex);
+        }
+    }
+
+    [Fact]
+    public void TheProgramConvertsEachListedWorkAndMarksAMissingOneFailed()
+    {
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "sample.docx"), Path.Combine(works, "essay.docx"), true);
+        int essay = site.AddWork("~/Works/essay.docx", DateTime.Now);
+        int missing = site.AddWork("~/Works/missing.xlsx", DateTime.Now);
+        string program = Path.Combine(site.Root, "WpsOfficeToSwf");
+        foreach (string file in Directory.GetFiles(Site.Setting("ProgramDir"), "*", SearchOption.AllDirectories))
+        {
+            string copy = program + file.Substring(Site.Setting("ProgramDir").Length - 1);
+            Directory.CreateDirectory(Path.GetDirectoryName(copy));
+            File.Copy(file, copy, true);
+        }
+
+        using (new WpsRegistration(true))
+        using (Process run = Process.Start(new ProcessStartInfo(Path.Combine(program, "WpsOfficeToSwf.exe")) { UseShellExecute = false }))
+        {
+            try
+            {
+                WaitFor(() => site.Flags(essay) == "Wflash=1 Werror=0" && site.Flags(missing) == "Wflash=0 Werror=1", 120);
+            }
+            finally
+            {
+                run.Kill();
+            }
+        }
+
+        Assert.Equal("Wflash=1 Werror=0", site.Flags(essay));
+        Assert.Equal("Wflash=0 Werror=1", site.Flags(missing));
+        Assert.True(File.Exists(Path.Combine(works, "essay.swf")));
+        Assert.False(File.Exists(Path.Combine(works, "essay.pdf")));
+    }
+}
