@@ -58,10 +58,10 @@ public class ConversionTests
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "sample.docx"), Path.Combine(works, "essay.docx"), true);
         int essay = site.AddWork("~/Works/essay.docx", DateTime.Now);
         int missing = site.AddWork("~/Works/missing.xlsx", DateTime.Now);
-        string program = Path.Combine(site.Root, "WpsOfficeToSwf");
-        foreach (string file in Directory.GetFiles(Site.Setting("ProgramDir"), "*", SearchOption.AllDirectories))
+        string built = Site.Setting("ProgramDir"), program = Path.Combine(site.Root, "WpsOfficeToSwf");
+        foreach (string file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
         {
-            string copy = program + file.Substring(Site.Setting("ProgramDir").Length - 1);
+            string copy = program + file.Substring(built.Length - 1);
             Directory.CreateDirectory(Path.GetDirectoryName(copy));
             File.Copy(file, copy, true);
         }

@@ -23,7 +23,6 @@ public class Site : IDisposable
         { UseShellExecute = false, RedirectStandardOutput = true });
         server.StandardOutput.ReadLine();
         WriteWebConfig(Path.Combine(Root, "web.config"), port);
-        xmlHelper.WebConfigFile = Path.Combine(Root, "web.config");
     }
 
     public static string Setting(string name)
