@@ -38,6 +38,7 @@ namespace WpsOfficeToSwf
         //私有类函数
         private void Form1_Load(object sender, EventArgs e)
         {
+            this.Load -= new System.EventHandler(this.Form1_Load);//窗体重建时不再加载
             if (Common.ExistsWpsRegedit())
             {
 

@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using WpsOfficeToSwf;
 using Xunit;
 
@@ -49,6 +51,33 @@ public class ConversionTests
             other.Start();
             other.Join();
             Assert.Null(second.mymutex);
+        }
+    }
+
+    private static T Part<T>(Form1 form, string name)
+    {
+        return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+    }
+
+    [Fact]
+    public void AStoppedConversionStaysStoppedAfterTripsToTheTray()
+    {
+        File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "sample.docx"), Path.Combine(works, "later.docx"), true);
+        using (new WpsRegistration(true))
+        using (Form1 form = new Form1())
+        {
+            form.Show();
+            Part<Button>(form, "button1").PerformClick();
+            int later = site.AddWork("~/Works/later.docx", DateTime.Now);
+            Part<Button>(form, "button2").PerformClick();
+            typeof(Form1).GetMethod("notifyIcon1_DoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            Part<Button>(form, "button2").PerformClick();
+            Part<ToolStripMenuItem>(form, "MenuItem2").PerformClick();
+            for (int i = 0; i < 16; i++) { Application.DoEvents(); Thread.Sleep(500); }
+
+            Assert.Equal("开始转换", Part<Button>(form, "button1").Text);
+            Assert.Equal("Wflash=0 Werror=0", site.Flags(later));
+            Assert.False(File.Exists(Path.Combine(works, "later.pdf")));
         }
     }
 

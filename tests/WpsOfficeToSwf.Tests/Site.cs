@@ -47,6 +47,7 @@ public class Site : IDisposable
 
     public void Clear()
     {
+        xmlHelper.LearnSitePath = Root + Path.DirectorySeparatorChar;
         xmlHelper.WebConfigFile = Path.Combine(Root, "web.config");
         SqlHelper.ExecuteSql("delete from Works");
     }

@@ -42,7 +42,6 @@ public class WpsAppTests
     [Fact]
     public void ExistsWpsRegeditFollowsWpsInstallEntry()
     {
-        // Mono keeps a key that was opened once within the process: look without the entry first.
         using (new WpsRegistration(false)) Assert.False(Common.ExistsWpsRegedit());
         using (new WpsRegistration(true)) Assert.True(Common.ExistsWpsRegedit());
     }
@@ -51,7 +50,8 @@ public class WpsAppTests
 // Records WPS Office as installed (or not) for a test, and puts the entry back as it was.
 public class WpsRegistration : IDisposable
 {
-    private const string Key = "SOFTWARE\\Kingsoft\\Office\\6.0\\common";
+    // The key as Common.ExistsWpsRegedit opens it: Mono keeps one copy of an opened key for each spelling of its path.
+    private const string Key = "SOFTWARE\\Kingsoft\\Office\\6.0\\common\\";
     private readonly object before;
 
     public WpsRegistration(bool installed)
@@ -62,8 +62,8 @@ public class WpsRegistration : IDisposable
 
     private static void Set(object root)
     {
-        if (root == null) Registry.CurrentUser.DeleteSubKeyTree(Key, false);
-        else using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key)) key.SetValue("InstallRoot", root);
+        using (RegistryKey key = Registry.CurrentUser.CreateSubKey(Key))
+            if (root == null) key.DeleteValue("InstallRoot", false); else key.SetValue("InstallRoot", root);
     }
 
     public void Dispose()
