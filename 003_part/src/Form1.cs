@@ -22,7 +22,7 @@ namespace WpsOfficeToSwf
         private System.Timers.Timer timerPdf = new System.Timers.Timer(2000);
         private System.Timers.Timer timerSwf = new System.Timers.Timer(2000);
         private string swftoolspath = Application.StartupPath + "\\SWFTools\\pdf2swf.exe";
-        private int freecount = 0, currentok = 0, ncount = 1, nweek = 1, swflast = 0, swffail = 0, nowSpeed=5 ,noOffice = 0,currentfail=0 , failOffice=0;
+        private int freecount = 0, currentok = 0, ncount = 1, nweek = 1, swflast = 0, swffail = 0, nowSpeed=5 ,noOffice = 0,currentfail=0 , failOffice=0, pdflast = 0;
 
         public Form1()
         {
@@ -55,16 +55,16 @@ namespace WpsOfficeToSwf
                         StatusLabel7.Text = begindate.ToString();
                         button1.Enabled = true;
 
-                        timerOffice.Elapsed += new ElapsedEventHandler(timerOffice_Tick);
+                        timerOffice.Elapsed += (s, a) => this.Invoke(new EventHandler(timerOffice_Tick), s, a);//在窗体线程中依次执行
                         timerOffice.AutoReset = true;//一直执行true
                         timerOffice.Enabled = true;
 
-                        timerPdf.Elapsed += new ElapsedEventHandler(timerPdf_Tick);
+                        timerPdf.Elapsed += (s, a) => this.Invoke(new EventHandler(timerPdf_Tick), s, a);//在窗体线程中依次执行
                         timerPdf.AutoReset = true;//一直执行true
                         timerPdf.Enabled = true;
 
 
-                        timerSwf.Elapsed += new ElapsedEventHandler(timerSwf_Tick);
+                        timerSwf.Elapsed += (s, a) => this.Invoke(new EventHandler(timerSwf_Tick), s, a);//在窗体线程中依次执行
                         timerSwf.AutoReset = true;//一直执行true
                         timerSwf.Enabled = true;
                         RunConvert();
@@ -314,6 +314,7 @@ namespace WpsOfficeToSwf
                         string ext = Common.getext(Doc);
                         if (System.IO.File.Exists(pdfurl)) System.IO.File.Delete(pdfurl);
                         timerPdfTag = pdfurl;
+                        pdflast = 0;
 
                         switch (ext.ToLower())
                         {
@@ -361,6 +362,19 @@ namespace WpsOfficeToSwf
                         labelPdf.BackColor = Color.LightGreen;
 
 
+                    }
+                    else
+                    {
+                        pdflast++;
+                        if (pdflast > 30)
+                        {
+                            Database.UpdateWerror(int.Parse(labelpwid.Text));
+                            StatusLabel3.Text = "转换pdf失败！";
+                            failOffice++;
+                            labelPdf.BackColor = Color.OrangeRed;
+                            timerPdfTag = "";
+                            currentfail++;
+                        }
                     }
 
  

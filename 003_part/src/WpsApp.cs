@@ -13,10 +13,17 @@ namespace WpsOfficeToSwf
         public static void ConvertWpsToPdf(string wpsPath, string pdfPath)
         {
             WPS.Application app = new WPS.Application();
-            WPS.Document doc = app.Documents.Open(wpsPath);
-            doc.ExportPdf(pdfPath, "", "");
-            doc.Close();
-            app.Quit();
+            WPS.Document doc = null;
+            try
+            {
+                doc = app.Documents.Open(wpsPath);
+                doc.ExportPdf(pdfPath, "", "");
+            }
+            finally
+            {
+                if (doc != null) doc.Close();
+                app.Quit();
+            }
         }
 
         /// <summary>
@@ -27,10 +34,17 @@ namespace WpsOfficeToSwf
         public static void ConvertExcelToPdf(string etPath, string pdfPath)
         {
             ET.Application app = new ET.Application();
-            ET.Workbook book = app.Workbooks.Open(etPath);
-            book.ExportPdf(pdfPath, "", "");
-            book.Close();
-            app.Quit();
+            ET.Workbook book = null;
+            try
+            {
+                book = app.Workbooks.Open(etPath);
+                book.ExportPdf(pdfPath, "", "");
+            }
+            finally
+            {
+                if (book != null) book.Close();
+                app.Quit();
+            }
         }
 
         /// <summary>
@@ -41,10 +55,17 @@ namespace WpsOfficeToSwf
         public static void ConvertPptToPdf(string pptPath, string pdfPath)
         {
             WPP.Application app = new WPP.Application();
-            WPP.Presentation pres = app.Presentations.Open(pptPath, Type.Missing, KSO.KsoTriState.ksoTrue, KSO.KsoTriState.ksoFalse, KSO.KsoTriState.ksoFalse);
-            pres.ExportPdf(pdfPath, "", "");
-            pres.Close();
-            app.Quit();
+            WPP.Presentation pres = null;
+            try
+            {
+                pres = app.Presentations.Open(pptPath, Type.Missing, KSO.KsoTriState.ksoTrue, KSO.KsoTriState.ksoFalse, KSO.KsoTriState.ksoFalse);
+                pres.ExportPdf(pdfPath, "", "");
+            }
+            finally
+            {
+                if (pres != null) pres.Close();
+                app.Quit();
+            }
         }
     }
 }

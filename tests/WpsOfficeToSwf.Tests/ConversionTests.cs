@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Reflection;
 using System.Threading;
@@ -82,9 +83,34 @@ public class ConversionTests
     }
 
     [Fact]
-    public void TheProgramConvertsEachListedWorkAndMarksAMissingOneFailed()
+    public void TheTimersWorkOnTheWindowsThread()
     {
         File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "sample.docx"), Path.Combine(works, "essay.docx"), true);
+        site.AddWork("~/Works/essay.docx", DateTime.Now);
+        Control.CheckForIllegalCrossThreadCalls = true;
+        try
+        {
+            using (new WpsRegistration(true))
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                for (int i = 0; i < 60 && !File.Exists(Path.Combine(works, "essay.pdf")); i++) { Application.DoEvents(); Thread.Sleep(500); }
+            }
+        }
+        finally
+        {
+            Control.CheckForIllegalCrossThreadCalls = false;
+        }
+        Assert.True(File.Exists(Path.Combine(works, "essay.pdf")));
+    }
+
+    [Fact]
+    public void TheProgramConvertsEachListedWorkAndMarksAMissingOrBrokenOneFailed()
+    {
+        byte[] docx = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data", "sample.docx"));
+        File.WriteAllBytes(Path.Combine(works, "broken.docx"), docx.Take(docx.Length / 2).ToArray());
+        File.WriteAllBytes(Path.Combine(works, "essay.docx"), docx);
+        int broken = site.AddWork("~/Works/broken.docx", DateTime.Now);
         int essay = site.AddWork("~/Works/essay.docx", DateTime.Now);
         int missing = site.AddWork("~/Works/missing.xlsx", DateTime.Now);
         string built = Site.Setting("ProgramDir"), program = Path.Combine(site.Root, "WpsOfficeToSwf");
@@ -100,7 +126,7 @@ public class ConversionTests
         {
             try
             {
-                WaitFor(() => site.Flags(essay) == "Wflash=1 Werror=0" && site.Flags(missing) == "Wflash=0 Werror=1", 120);
+                WaitFor(() => site.Flags(essay) == "Wflash=1 Werror=0" && site.Flags(missing) == "Wflash=0 Werror=1", 180);
             }
             finally
             {
@@ -110,6 +136,7 @@ public class ConversionTests
 
         Assert.Equal("Wflash=1 Werror=0", site.Flags(essay));
         Assert.Equal("Wflash=0 Werror=1", site.Flags(missing));
+        Assert.Equal("Wflash=0 Werror=1", site.Flags(broken));
         Assert.True(File.Exists(Path.Combine(works, "essay.swf")));
         Assert.False(File.Exists(Path.Combine(works, "essay.pdf")));
     }

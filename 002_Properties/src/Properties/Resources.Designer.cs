@@ -561,6 +561,7 @@ namespace WpsOfficeToSwf
                     FileZillaServerPath = file;
                     flag = true;
                 }
+                sk1.Close();
             }
             return flag;
         }
@@ -578,6 +579,7 @@ namespace WpsOfficeToSwf
             {
                 flag = true;
             }
+            if (sk1 != null) sk1.Close();
             return flag;
         }
 
