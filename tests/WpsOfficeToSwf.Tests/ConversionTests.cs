@@ -94,14 +94,13 @@ public class ConversionTests
             using (Form1 form = new Form1())
             {
                 form.Show();
-                for (int i = 0; i < 60 && !File.Exists(Path.Combine(works, "essay.pdf")); i++) { Application.DoEvents(); Thread.Sleep(500); }
+                Assert.True(WaitFor(() => { Application.DoEvents(); return File.Exists(Path.Combine(works, "essay.pdf")); }, 30));
             }
         }
         finally
         {
             Control.CheckForIllegalCrossThreadCalls = false;
         }
-        Assert.True(File.Exists(Path.Combine(works, "essay.pdf")));
     }
 
     [Fact]
