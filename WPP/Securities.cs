@@ -1,0 +1,48 @@
+namespace WPP
+{
+    using System.Collections;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using KSO;
+
+    [ComImport]
+    [Guid("000C0967-0000-0000-C000-000000000046")]
+    [TypeLibType(4288)]
+    public interface Securities : KSO.Collection
+    {
+        [DispId(1000)]
+        object Application { [return: MarshalAs(UnmanagedType.IDispatch)] [DispId(1000)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x3e9)]
+        int Creator { [DispId(0x3e9)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [DispId(0x3ea)]
+        object Parent { [DispId(0x3ea)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [TypeLibFunc(0x40), DispId(0x10000001), MethodImpl(MethodImplOptions.InternalCall)]
+        void zimp_DispObj_Reserved1();
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000002)]
+        void zimp_DispObj_Reserved2();
+        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000003)]
+        void zimp_DispObj_Reserved3();
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x10000004)]
+        void zimp_DispObj_Reserved4();
+        [TypeLibFunc(0x40), DispId(0x10000005), MethodImpl(MethodImplOptions.InternalCall)]
+        void zimp_DispObj_Reserved5();
+        [TypeLibFunc(0x40), DispId(0x10000006), MethodImpl(MethodImplOptions.InternalCall)]
+        void zimp_DispObj_Reserved6();
+        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        IEnumerator GetEnumerator();
+        [DispId(10), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object _Index([In] int Index);
+        [DispId(11)]
+        int Count { [DispId(11)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Security Item([In, MarshalAs(UnmanagedType.Struct)] object nIndex);
+        [DispId(2), MethodImpl(MethodImplOptions.InternalCall)]
+        void Detect();
+        [DispId(3)]
+        KSO.SecurityOptions SecurityOptions { [return: MarshalAs(UnmanagedType.Interface)] [DispId(3)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace WPP
+{
+    public enum WpAlertLevel
+    {
+        // Fields
+        wpAlertsNone = 1,
+        wpAlertsAll = 2
+    }
+}

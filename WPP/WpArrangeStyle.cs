@@ -1,0 +1,9 @@
+namespace WPP
+{
+    public enum WpArrangeStyle
+    {
+        // Fields
+        wpArrangeTiled = 1,
+        wpArrangeCascade = 2
+    }
+}

@@ -1,0 +1,42 @@
+    namespace WPP 
+    { 
+        using System.Runtime.InteropServices;
+        [ComImport]
+        [TypeLibType((short)((TypeLibTypeFlags.FDispatchable 
+            | TypeLibTypeFlags.FDual) | TypeLibTypeFlags.FNonExtensible))]
+        [Guid("4472046A-94BF-4940-926D-4F38FECF2A47")]
+        public interface _Slide : _IKsoDispObj
+        {
+            [DispId(2011)]
+            void Select();
+            [DispId(2012)]
+            void Cut();
+            [DispId(2013)]
+            void Copy();
+            [DispId(2016)]
+            void Delete();
+            [DispId(2030)]
+            void MoveTo([In] int toPos);
+            [DispId(2032)]
+            void ExportToEmf(
+                [MarshalAs(UnmanagedType.BStr), In] string bstrFileName);
+
+            #region _IKsoDispObj Methods
+            [DispId(0x10000101)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved1();
+            [DispId(0x10000102)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved2();
+            [DispId(0x10000103)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved3();
+            [DispId(0x10000104)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved4();
+            [DispId(0x10000105)]
+            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            new void zimp_DispObj_Reserved5();
+            #endregion
+        }
+    }
