@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace WPP
 {
-    [Guid("91493497-5A91-11CF-8700-00AA0060263B"), TypeLibType((short)0x10c0)]
+    [Guid("91493497-5A91-11CF-8700-00AA0060263B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Visible"), ComImport()]
     public interface BulletFormat : _IKsoDispObj
     {
@@ -30,15 +30,15 @@ namespace WPP
             [return: MarshalAs(UnmanagedType.IDispatch)]
             get;
         }
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff01), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff01), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff02), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff02), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff03), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff03), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff04), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff04), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff05), TypeLibFunc((short)0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0xfffff05), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description
@@ -50,9 +50,9 @@ namespace WPP
         [DispId(0)]
         KSO.KsoTriState Visible
         {
-            [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc((short)0x40)]
+            [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             get;
-            [TypeLibFunc((short)0x40), DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
             [param: In]
             set;
         }

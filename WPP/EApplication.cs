@@ -6,7 +6,7 @@ namespace WPP {
   [ComImport]
   [Guid("447204C2-94BF-4940-926D-4F38FECF2A47")]
   [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-  [TypeLibType(((short)(4096)))]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
   public interface EApplication {
     
     [DispId(2007)]

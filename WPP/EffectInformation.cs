@@ -8,7 +8,7 @@ namespace WPP {
   /// </summary>
   [ComImport]
   [Guid("447204E2-94BF-4940-926D-4F38FECF2A47")]
-  [TypeLibType(((short)(4288)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   public interface EffectInformation : _IKsoDispObj {
     
     /// <summary>
@@ -45,27 +45,27 @@ namespace WPP {
     
     [DispId(0x10000001)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved1();
     
     [DispId(0x10000002)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved2();
     
     [DispId(0x10000003)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
     
     [DispId(0x10000004)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
     
     [DispId(0x10000005)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
     
     /// <summary>

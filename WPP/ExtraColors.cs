@@ -11,7 +11,7 @@ namespace WPP {
   [ComImport]
   [Guid("44720468-94BF-4940-926D-4F38FECF2A47")]
   [DefaultMember("Item")]
-  [TypeLibType(((short)(4288)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   public interface ExtraColors : KSO.Collection {
     
     /// <summary>
@@ -48,32 +48,32 @@ namespace WPP {
     
     [DispId(0x10000001)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved1();
     
     [DispId(0x10000002)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved2();
     
     [DispId(0x10000003)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
     
     [DispId(0x10000004)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
     
     [DispId(0x10000005)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
     
     [DispId(0x10000006)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0040)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved6();
     
     [DispId(-4)]
@@ -81,12 +81,12 @@ namespace WPP {
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cust" +
         "omMarshalers, Version=2.0.0.0, Culture=neutral, Pub" +
         "licKeyToken=b03f5f7f11d50a3a")]
-    [TypeLibFunc(((short)(0x0001)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     new IEnumerator GetEnumerator();
     
     [DispId(10)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc(((short)(0x0001)))]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [return: MarshalAs(UnmanagedType.Struct)]
     object _Index([In()] int Index);
     

@@ -39,29 +39,29 @@ namespace WPP
       get;
     }
 
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(0x0FFFFF01)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void zimp_DispObj_Reserved1();
 
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(0x0FFFFF02)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void zimp_DispObj_Reserved2();
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x0FFFFF03)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x0FFFFF04)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
 
     [DispId(0x0FFFFF05)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
 
     [DispId(0x0FFFFF06)]

@@ -41,27 +41,27 @@ namespace WPP
 
     [DispId(0x0FFFFF01)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved1();
 
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x0FFFFF02)]
     void zimp_DispObj_Reserved2();
 
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(0x0FFFFF03)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void zimp_DispObj_Reserved3();
 
     [DispId(0x0FFFFF04)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x0FFFFF05)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
 
     [DispId(0x0FFFFF06)]
@@ -177,12 +177,12 @@ namespace WPP
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(-4)]
-    [TypeLibFunc((short) 1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     IEnumerator GetEnumerator();
 
     [return: MarshalAs(UnmanagedType.Struct)]
     [DispId(10)]
-    [TypeLibFunc((short) 1)]
+    [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     object _Index([In] int Index);
 

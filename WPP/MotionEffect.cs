@@ -41,25 +41,25 @@ namespace WPP
 
     [DispId(0x0FFFFF01)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved1();
 
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(0x0FFFFF02)]
     void zimp_DispObj_Reserved2();
 
     [DispId(0x0FFFFF03)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
 
     [DispId(0x0FFFFF04)]
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     void zimp_DispObj_Reserved4();
 
-    [TypeLibFunc((short) 0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     [DispId(0x0FFFFF05)]
     void zimp_DispObj_Reserved5();

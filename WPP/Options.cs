@@ -6,7 +6,7 @@ namespace WPP {
     
     
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("447204EE-94BF-4940-926D-4F38FECF2A47")]
     public interface Options : _IKsoDispObj {
         [System.Runtime.InteropServices.DispId(1000)]
@@ -33,27 +33,27 @@ namespace WPP {
         }
 
         [System.Runtime.InteropServices.DispId(268435201)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
 
         [System.Runtime.InteropServices.DispId(268435202)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
 
         [System.Runtime.InteropServices.DispId(268435203)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
 
         [System.Runtime.InteropServices.DispId(268435204)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
 
         [System.Runtime.InteropServices.DispId(268435205)]
-        [System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         

@@ -6,7 +6,7 @@ namespace WPP
   
   [ComImport]
   [Guid("000C0968-0000-0000-C000-000000000046")]
-  [TypeLibType((System.Int16)4288)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   public interface PdfExportOptions : _IKsoDispObj
   {
     [DispId(1000)]
@@ -37,27 +37,27 @@ namespace WPP
     
     [DispId(268435201)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved1();
     
     [DispId(268435202)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved2();
     
     [DispId(268435203)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435204)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved4();
     
     [DispId(268435205)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
     
     [DispId(268435206)]

@@ -6,7 +6,7 @@ namespace WPP
   
   [ComImport]
   [Guid("9149347D-5A91-11CF-8700-00AA0060263B")]
-  [TypeLibType((System.Int16)4288)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   public interface PictureFormat : KSO.KsoPictureFormat
   {
     [DispId(1000)]
@@ -35,34 +35,34 @@ namespace WPP
       get;
     }
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved1();
     
     [DispId(268435202)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved2();
     
     [DispId(268435203)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved3();
     
     [DispId(268435204)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved4();
     
     [DispId(268435205)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved5();
     
     [DispId(268435206)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved6();
     
     [DispId(4106)]

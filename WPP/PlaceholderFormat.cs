@@ -6,7 +6,7 @@ namespace WPP
   
   [ComImport]
   [Guid("44720477-94BF-4940-926D-4F38FECF2A47")]
-  [TypeLibType((System.Int16)4288)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   public interface PlaceholderFormat : _IKsoDispObj
   {
     [DispId(1000)]
@@ -35,28 +35,28 @@ namespace WPP
       get;
     }
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435201)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved1();
     
     [DispId(268435202)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void zimp_DispObj_Reserved2();
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435203)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved3();
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(268435204)]
     void zimp_DispObj_Reserved4();
     
     [DispId(268435205)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved5();
     

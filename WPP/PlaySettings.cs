@@ -5,7 +5,7 @@ namespace WPP
   using System.Runtime.InteropServices;
   
   [ComImport]
-  [TypeLibType((System.Int16)4288)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [Guid("4472048E-94BF-4940-926D-4F38FECF2A47")]
   public interface PlaySettings : _IKsoDispObj
   {
@@ -36,27 +36,27 @@ namespace WPP
     }
     
     [DispId(268435201)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved1();
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435202)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved2();
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435203)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     void zimp_DispObj_Reserved3();
     
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(268435204)]
     void zimp_DispObj_Reserved4();
     
     [MethodImpl(MethodImplOptions.InternalCall)]
-    [TypeLibFunc((System.Int16)64)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [DispId(268435205)]
     void zimp_DispObj_Reserved5();
     

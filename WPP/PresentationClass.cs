@@ -42,7 +42,7 @@ namespace WPP
 
     [DispId(2034)]
     [MethodImpl(MethodImplOptions.InternalCall)]
-    public virtual extern void PrintOut([In] int From = -1, [In] int To = -1, [In, MarshalAs(UnmanagedType.BStr)] string PrintToFile = "", [In] int Copies = 0, [In] KSO.KsoTriState Collate = (KSO.KsoTriState)(-1), [In] KSO.KsoTriState ManualDuplexPrint = (KSO.KsoTriState)0, [In] KSO.KsoTriState FlipPrint = (KSO.KsoTriState)0, [In] WpPaperTray PaperTray = WpPaperTray.wpPrinterDefaultBin);
+    public virtual extern void PrintOut([In] int From = -1, [In] int To = -1, [In, MarshalAs(UnmanagedType.BStr)] string PrintToFile = "", [In] int Copies = 0, [In] KSO.KsoTriState Collate = KSO.KsoTriState.ksoTrue, [In] KSO.KsoTriState ManualDuplexPrint = KSO.KsoTriState.ksoFalse, [In] KSO.KsoTriState FlipPrint = KSO.KsoTriState.ksoFalse, [In] WpPaperTray PaperTray = WpPaperTray.wpPrinterDefaultBin);
 
     [DispId(2035)]
     [MethodImpl(MethodImplOptions.InternalCall)]

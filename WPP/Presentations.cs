@@ -92,11 +92,11 @@ namespace WPP
     [DispId(2003)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    Presentation Add([In] KSO.KsoTriState WithWindow = (KSO.KsoTriState)(-1));
+    Presentation Add([In] KSO.KsoTriState WithWindow = KSO.KsoTriState.ksoTrue);
 
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(2005)]
     [return: MarshalAs(UnmanagedType.Interface)]
-    Presentation Open([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Password, [In] KSO.KsoTriState ReadOnly = (KSO.KsoTriState)0, [In] KSO.KsoTriState Untitled = (KSO.KsoTriState)0, [In] KSO.KsoTriState WithWindow = (KSO.KsoTriState)(-1));
+    Presentation Open([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Password, [In] KSO.KsoTriState ReadOnly = KSO.KsoTriState.ksoFalse, [In] KSO.KsoTriState Untitled = KSO.KsoTriState.ksoFalse, [In] KSO.KsoTriState WithWindow = KSO.KsoTriState.ksoTrue);
   }
 }

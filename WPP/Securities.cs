@@ -8,7 +8,7 @@ namespace WPP
 
     [ComImport]
     [Guid("000C0967-0000-0000-C000-000000000046")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Securities : KSO.Collection
     {
         [DispId(1000)]
@@ -17,22 +17,22 @@ namespace WPP
         int Creator { [DispId(0x3e9)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x3ea)]
         object Parent { [DispId(0x3ea)] [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [TypeLibFunc(0x40), DispId(0x10000001), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000001), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000002)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000002)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000003)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000003)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x10000004)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000004)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc(0x40), DispId(0x10000005), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000005), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
-        [TypeLibFunc(0x40), DispId(0x10000006), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000006), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
-        [TypeLibFunc(1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
-        [DispId(10), TypeLibFunc(1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object _Index([In] int Index);
         [DispId(11)]

@@ -8,7 +8,7 @@ namespace WPP
 
     [ComImport]
     [Guid("44720454-94BF-4940-926D-4F38FECF2A47")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Selection : _IKsoDispObj
     {
         [DispId(1000)]
@@ -17,15 +17,15 @@ namespace WPP
         int Creator { [MethodImpl(MethodImplOptions.InternalCall)] [DispId(0x3e9)] get; }
         [DispId(0x3ea)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000001)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000001)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc(0x40), DispId(0x10000002), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000002), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [DispId(0x10000003), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x10000003), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc(0x40), DispId(0x10000004), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000004), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc(0x40), DispId(0x10000005), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000005), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         [DispId(0x10000006)]
         string Description { [DispId(0x10000006), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }

@@ -9,7 +9,7 @@ namespace WPP
     [ComImport]
     [Guid("447204DE-94BF-4940-926D-4F38FECF2A47")]
     [DefaultMember("Item")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface Sequence : KSO.Collection
     {
         [DispId(1000)]
@@ -18,22 +18,22 @@ namespace WPP
         int Creator { [DispId(0x3e9)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(0x3ea)]
         object Parent { [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000001)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000001)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc(0x40), DispId(0x10000002), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x10000002), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
-        [DispId(0x10000003), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x10000003), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000004), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10000004), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [DispId(0x10000005), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x10000005), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
-        [DispId(0x10000006), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x10000006), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved6();
-        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(-4), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
-        [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(1)]
+        [DispId(10), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object _Index([In] int Index);
         [DispId(11)]

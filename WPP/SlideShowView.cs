@@ -6,7 +6,7 @@ namespace WPP
     using System.Runtime.InteropServices;
 
     [ComImport]
-    [TypeLibType(0x10c0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("44720459-94BF-4940-926D-4F38FECF2A47")]
     public interface SlideShowView : _IKsoDispObj
     {
@@ -18,23 +18,23 @@ namespace WPP
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3ea)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xfffff02)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0xfffff03)]
         void zimp_DispObj_Reserved3();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0xfffff04)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xfffff05)]
         void zimp_DispObj_Reserved5();
 
@@ -60,7 +60,7 @@ namespace WPP
         void Previous();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x7e5)]
-        void GotoSlide([In] int Index, [MarshalAs(UnmanagedType.I4), In] KSO.KsoTriState ResetSlide = (KSO.KsoTriState)(-1));
+        void GotoSlide([In] int Index, [MarshalAs(UnmanagedType.I4), In] KSO.KsoTriState ResetSlide = KSO.KsoTriState.ksoTrue);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0x7e9)]
         void Exit();

@@ -6,7 +6,7 @@ namespace WPP
     using System.Runtime.InteropServices;
 
     [ComImport]
-    [TypeLibType(0x10c0)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("44720453-94BF-4940-926D-4F38FECF2A47")]
     public interface SlideShowWindow : _IKsoDispObj
     {
@@ -17,25 +17,25 @@ namespace WPP
         [DispId(0x3ea)]
         object Parent { [return: MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x3ea)] get; }
 
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xfffff02)]
         void zimp_DispObj_Reserved2();
         [DispId(0xfffff03)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void zimp_DispObj_Reserved3();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0xfffff04)]
         void zimp_DispObj_Reserved4();
         [DispId(0xfffff05)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
 
         [DispId(0xfffff06)]

@@ -7,7 +7,7 @@ namespace WPP
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
-    [TypeLibType((short) 0x10c0), ComImport, DefaultMember("Item"), Guid("44720469-94BF-4940-926D-4F38FECF2A47")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, DefaultMember("Item"), Guid("44720469-94BF-4940-926D-4F38FECF2A47")]
     public interface Slides : KSO.Collection
     {
         [DispId(0x3e8)]
@@ -16,22 +16,22 @@ namespace WPP
         int Creator { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)] get; }
         [DispId(0x3ea)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0xfffff01)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff02), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff02), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [TypeLibFunc((short) 0x40), DispId(0xfffff03), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff03), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
-        [DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved4();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff05)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff05)]
         void zimp_DispObj_Reserved5();
-        [DispId(0xfffff06), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xfffff06), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved6();
-        [TypeLibFunc((short) 1), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         IEnumerator GetEnumerator();
-        [DispId(10), TypeLibFunc((short) 1), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(10), TypeLibFunc(TypeLibFuncFlags.FRestricted), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object _Index([In] int Index);
         [DispId(11)]

@@ -7,7 +7,7 @@ namespace WPP
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
-    [TypeLibType((short) 0x10c0), ComImport, Guid("44720472-94BF-4940-926D-4F38FECF2A47")]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport, Guid("44720472-94BF-4940-926D-4F38FECF2A47")]
     public interface SoundEffect : _IKsoDispObj
     {
         [DispId(0x3e8)]
@@ -16,15 +16,15 @@ namespace WPP
         int Creator { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3e9)] get; }
         [DispId(0x3ea)]
         object Parent { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x3ea)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff01)]
         void zimp_DispObj_Reserved1();
-        [DispId(0xfffff02), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xfffff02), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved2();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xfffff03), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved3();
-        [TypeLibFunc((short) 0x40), DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xfffff04), MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
-        [DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0xfffff05), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void zimp_DispObj_Reserved5();
         [DispId(0xfffff06)]
         string Description { [DispId(0xfffff06), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }

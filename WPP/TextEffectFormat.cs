@@ -6,7 +6,7 @@ namespace WPP
     
     
     [Guid("91493482-5A91-11CF-8700-00AA0060263B")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface TextEffectFormat : KSO.KsoTextEffectFormat
     {
@@ -37,33 +37,33 @@ namespace WPP
             get;
         }
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435201)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
         [DispId(268435204)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
         [DispId(268435205)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
         [DispId(268435206)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();
         

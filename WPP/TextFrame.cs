@@ -6,7 +6,7 @@ namespace WPP
     
     
     [Guid("91493484-5A91-11CF-8700-00AA0060263B")]
-    [TypeLibType(4288)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface TextFrame : KSO.KsoTextFrame
     {
@@ -38,31 +38,31 @@ namespace WPP
         }
         
         [DispId(268435201)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved1();
         
         [DispId(268435202)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved2();
         
         [DispId(268435203)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved3();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435204)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved4();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435205)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved5();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(268435206)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void zimp_DispObj_Reserved6();

@@ -3,9 +3,9 @@
         using System.Runtime.InteropServices;
         [ComImport]
         [Guid("4472049D-94BF-4940-926D-4F38FECF2A47")]
-        [TypeLibType((short)(TypeLibTypeFlags.FDispatchable 
+        [TypeLibType(TypeLibTypeFlags.FDispatchable 
             | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDual
-            | TypeLibTypeFlags.FHidden))]
+            | TypeLibTypeFlags.FHidden)]
         public interface _Presentation : _IKsoDispObj
         {
             [DispId(2007)]
@@ -19,11 +19,11 @@
                 [In] int From = -1, [In] int To = -1, 
                 [MarshalAs(UnmanagedType.BStr), In] string PrintToFile = "", 
                 [In] int Copies = 0, 
-                [In] KSO.KsoTriState Collate = (KSO.KsoTriState)(-1), 
+                [In] KSO.KsoTriState Collate = KSO.KsoTriState.ksoTrue, 
                 [In] KSO.KsoTriState ManualDuplexPrint = 
-                    (KSO.KsoTriState)(0), 
+                    KSO.KsoTriState.ksoFalse, 
                 [In] KSO.KsoTriState FlipPrint = 
-                    (KSO.KsoTriState)(0), 
+                    KSO.KsoTriState.ksoFalse, 
                 [In] WpPaperTray PaperTray = 
                     WpPaperTray.wpPrinterDefaultBin);
             [DispId(2035)]
@@ -77,19 +77,19 @@
 
             #region _IKsoDispObj Methods
             [DispId(0x10000101)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved1();
             [DispId(0x10000102)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved2();
             [DispId(0x10000103)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved3();
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(0x10000104)]
             new void zimp_DispObj_Reserved4();
             [DispId(0x10000105)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved5();
             #endregion
         }

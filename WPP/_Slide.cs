@@ -2,8 +2,8 @@
     { 
         using System.Runtime.InteropServices;
         [ComImport]
-        [TypeLibType((short)((TypeLibTypeFlags.FDispatchable 
-            | TypeLibTypeFlags.FDual) | TypeLibTypeFlags.FNonExtensible))]
+        [TypeLibType(TypeLibTypeFlags.FDispatchable 
+            | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
         [Guid("4472046A-94BF-4940-926D-4F38FECF2A47")]
         public interface _Slide : _IKsoDispObj
         {
@@ -23,19 +23,19 @@
 
             #region _IKsoDispObj Methods
             [DispId(0x10000101)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved1();
             [DispId(0x10000102)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved2();
             [DispId(0x10000103)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved3();
             [DispId(0x10000104)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved4();
             [DispId(0x10000105)]
-            [TypeLibFunc((short)TypeLibFuncFlags.FHidden)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             new void zimp_DispObj_Reserved5();
             #endregion
         }
