@@ -276,12 +276,9 @@ namespace WpsOfficeToSwf
         }
         private int DbFcount()
         {
-            DateTime lastdate;
-            lastdate = DateTime.Now;
-            TimeSpan span= lastdate - begindate;
+            TimeSpan span= DateTime.Now - begindate;
             int time1 = span.Days * 3600 * 24 + span.Hours * 3600 + span.Minutes*60+span.Seconds;
-            int averagetime=time1/readdb;
-            return averagetime;
+            return time1/readdb;
 
 
         }
@@ -414,8 +411,7 @@ namespace WpsOfficeToSwf
                 string swfurl = timerSwfTag;
                 if (swfurl != "" && System.IO.File.Exists(swfurl))
                 {
-                    string RowLabel=labelswid.Text;
-                    Database.UpdateWflash(int.Parse(RowLabel));
+                    Database.UpdateWflash(int.Parse(labelswid.Text));
                     string pdfurl = Common.getpath(swfurl) + ".pdf";
                     System.IO.File.Delete(pdfurl);
                     currentok++;
@@ -431,8 +427,7 @@ namespace WpsOfficeToSwf
                 {
                     if (swflast > 30)
                     {
-                        string RowLabel = labelswid.Text;
-                        Database.UpdateWerror(int.Parse(RowLabel));
+                        Database.UpdateWerror(int.Parse(labelswid.Text));
                         StatusLabel6.Text = "转换swf失败！";
                         swffail++;
                         labelPdf.BackColor = Color.LightGray;
