@@ -34,8 +34,7 @@ namespace WpsOfficeToSwf
         /// <returns>去掉扩展名的路径</returns>
         public static string getpath(string fname)
         {
-            string pathurl = fname.Substring(0, fname.LastIndexOf("."));
-            return pathurl;
+            return fname.Substring(0, fname.LastIndexOf("."));
         }
         /// <summary>
         /// 转换取出扩展名
@@ -45,8 +44,7 @@ namespace WpsOfficeToSwf
         public static string getext(string fname)
         {
             int extNum = fname.LastIndexOf(".") + 1;
-            string exturl = fname.Substring(extNum, fname.Length - extNum);
-            return exturl;
+            return fname.Substring(extNum, fname.Length - extNum);
         }
         /// <summary>
         /// 转换取出短文件名
@@ -56,8 +54,7 @@ namespace WpsOfficeToSwf
         public static string getshortfname(string fnameurl)
         {
             int rootNum = fnameurl.LastIndexOf("/") + 1;
-            string urlshort = fnameurl.Substring(rootNum, fnameurl.Length - rootNum);
-            return urlshort;
+            return fnameurl.Substring(rootNum, fnameurl.Length - rootNum);
         }
 
         /// <summary>

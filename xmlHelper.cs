@@ -61,8 +61,7 @@ namespace WpsOfficeToSwf
         /// <returns></returns>
         public static int XmlUserCount()
         {
-            XmlDocument XmlDoc = new XmlDocument();
-            XmlDoc = Readxml();
+            XmlDocument XmlDoc = Readxml();
             XmlNode Users = XmlDoc.DocumentElement.SelectSingleNode("Users");
             
             if (Users!=null)
