@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using WpsOfficeToSwf;
-using System.Timers;
 using System.Drawing;
 
 namespace WpsOfficeToSwf
